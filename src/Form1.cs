@@ -180,11 +180,11 @@ namespace Trabajo
 
         private void TB_RAM_Leave(object sender, EventArgs e)
         {
-            if (!CS_Valid.Numero(TB_RAM.Text))
+            if (TB_RAM.TextLength > 0)
             {
-                // An empty field still gets the error box from Numero but is left as is. Only
-                // non-numeric text is wiped and focus sent back.
-                if (TB_RAM.TextLength > 0)
+                // An empty field is left to the Validated handler. Only non-numeric text gets the
+                // error box from Numero, is wiped and focus sent back.
+                if (!CS_Valid.Numero(TB_RAM.Text))
                 {
                     TB_RAM.Clear();
                     TB_RAM.Focus();
@@ -194,9 +194,9 @@ namespace Trabajo
 
         private void TB_Almacen_Leave(object sender, EventArgs e)
         {
-            if (!CS_Valid.Numero(TB_Almacen.Text))
+            if (TB_Almacen.TextLength > 0)
             {
-                if (TB_Almacen.TextLength > 0)
+                if (!CS_Valid.Numero(TB_Almacen.Text))
                 {
                     TB_Almacen.Clear();
                     TB_Almacen.Focus();

@@ -67,6 +67,7 @@ namespace Trabajo
             TB_Procesa.Text = miPCLocal.Procesador;
             TB_RAM.Text = miPCLocal.Memoria_Ram.ToString();
             TB_Almacen.Text = miPCLocal.Almacenamiento.ToString();
+            CB_Activar.Checked = apro.Checked;
             // N_PC is a class, so this is the caller's object itself, not a copy.
             MiPCGlobal = miPCLocal;
             UCGlobal = UCLocal;
@@ -122,7 +123,7 @@ namespace Trabajo
         {
             // Empty text is left to the Validated handler. Non-numeric text is wiped and focus is
             // kept in the box.
-            if (CS_Valid.Numero(TB_RAM.Text) == false && TB_RAM.TextLength > 0)
+            if (TB_RAM.TextLength > 0 && CS_Valid.Numero(TB_RAM.Text) == false)
             {
                 TB_RAM.Clear();
                 TB_RAM.Focus();
@@ -131,7 +132,7 @@ namespace Trabajo
 
         private void TB_Almacen_Leave(object sender, EventArgs e)
         {
-            if (CS_Valid.Numero(TB_Almacen.Text) == false && TB_Almacen.TextLength > 0)
+            if (TB_Almacen.TextLength > 0 && CS_Valid.Numero(TB_Almacen.Text) == false)
             {
                 TB_Almacen.Clear();
                 TB_Almacen.Focus();
