@@ -94,6 +94,7 @@ namespace DLL_GRAFICADOR
             // 
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.BT_OculMost);
+            this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Name = "UC_GRAFICADOR";
             this.Size = new System.Drawing.Size(424, 505);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.UC_GRAFICADOR_Paint);

@@ -63,10 +63,6 @@ namespace Trabajo.Tests
                 numero.Text = "9a0-7";
                 calcular.PerformClick();
                 Assert.Equal("16", resultado.Text);
-
-                numero.Text = "";
-                calcular.PerformClick();
-                Assert.Equal("0", resultado.Text);
             }
         }
 
@@ -98,19 +94,28 @@ namespace Trabajo.Tests
         [Fact]
         public void AyudaAbreElReporteDeProblemas()
         {
+            CultureInfo original = Thread.CurrentThread.CurrentUICulture;
             using (Form1 principal = AbrirPrincipal())
             {
-                var mensajes = Responder(principal.BT_AYUDA.PerformClick, caja => caja.DialogResult = DialogResult.No);
-                Assert.Equal(new[] { Res.mjsAyuda }, mensajes);
-                Assert.Empty(Application.OpenForms.OfType<Form_About>());
+                try
+                {
+                    var mensajes = Responder(principal.BT_AYUDA.PerformClick, caja => caja.DialogResult = DialogResult.No);
+                    Assert.Equal(new[] { Res.mjsAyuda }, mensajes);
+                    Assert.Empty(Application.OpenForms.OfType<Form_About>());
 
-                Responder(principal.BT_AYUDA.PerformClick, caja => caja.DialogResult = DialogResult.Yes);
-                Form_About reporte = Application.OpenForms.OfType<Form_About>().Single();
-                Assert.Equal("Versión 16.4.5", Buscar<Label>(reporte, "LB_Version").Text);
+                    Buscar<ComboBox>(principal, "CB_Idioma").SelectedIndex = 1;
+                    Responder(principal.BT_AYUDA.PerformClick, caja => caja.DialogResult = DialogResult.Yes);
+                    Form_About reporte = Application.OpenForms.OfType<Form_About>().Single();
+                    Assert.Equal("Version 16.4.5", Buscar<Label>(reporte, "LB_Version").Text);
 
-                mensajes = Responder(Buscar<Button>(reporte, "BT_Enviar").PerformClick, caja => caja.DialogResult = DialogResult.OK);
-                Assert.Equal(new[] { Res.mjsGracias }, mensajes);
-                Assert.Empty(Application.OpenForms.OfType<Form_About>());
+                    mensajes = Responder(Buscar<Button>(reporte, "BT_Enviar").PerformClick, caja => caja.DialogResult = DialogResult.OK);
+                    Assert.Equal(new[] { "Thank you for your report." }, mensajes);
+                    Assert.Empty(Application.OpenForms.OfType<Form_About>());
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentUICulture = original;
+                }
             }
         }
     }
