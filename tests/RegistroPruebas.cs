@@ -17,17 +17,17 @@ namespace Trabajo.Tests
         static List<int> AlturasDeBarras(Bitmap imagen)
         {
             int barra = Color.SteelBlue.ToArgb();
-            int base_ = Enumerable.Range(0, imagen.Height).Last(y => Enumerable.Range(0, imagen.Width).Any(x => imagen.GetPixel(x, y).ToArgb() == barra));
+            int lineaBase = Enumerable.Range(0, imagen.Height).Last(y => Enumerable.Range(0, imagen.Width).Any(x => imagen.GetPixel(x, y).ToArgb() == barra));
             var alturas = new List<int>();
             for (int x = 0; x < imagen.Width; x++)
             {
-                bool dentro = imagen.GetPixel(x, base_).ToArgb() == barra;
-                bool antes = x > 0 && imagen.GetPixel(x - 1, base_).ToArgb() == barra;
+                bool dentro = imagen.GetPixel(x, lineaBase).ToArgb() == barra;
+                bool antes = x > 0 && imagen.GetPixel(x - 1, lineaBase).ToArgb() == barra;
                 if (dentro && !antes)
                 {
-                    int y = base_;
+                    int y = lineaBase;
                     while (y > 0 && imagen.GetPixel(x, y - 1).ToArgb() == barra) y--;
-                    alturas.Add(base_ - y + 1);
+                    alturas.Add(lineaBase - y + 1);
                 }
             }
             return alturas;
