@@ -11,8 +11,8 @@ namespace Trabajo.Tests
     public class RegistroPruebas
     {
         /// <summary>
-        /// Dibuja la gráfica y devuelve la altura de cada barra, de izquierda a derecha, medida en
-        /// la fila que está justo encima de la línea base.
+        /// Devuelve la altura de cada barra de la imagen, de izquierda a derecha, medida desde la
+        /// fila más baja que tiene color de barra.
         /// </summary>
         static List<int> AlturasDeBarras(Bitmap imagen)
         {
@@ -64,11 +64,11 @@ namespace Trabajo.Tests
                 UC_GRAFICADOR grafica = Buscar<UC_GRAFICADOR>(principal, "UC_GRAFICADOR");
                 Assert.True(grafica.Visible);
                 Assert.Equal(new[] { "HP", "DELL" }, (List<string>)typeof(UC_GRAFICADOR).GetField("nombres", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grafica));
-                List<int> alturas = AlturasDeBarras(Dibujar(grafica));
+                Bitmap conValores = Dibujar(grafica);
+                List<int> alturas = AlturasDeBarras(conValores);
                 Assert.Equal(2, alturas.Count);
                 Assert.InRange(alturas[0] - 2 * alturas[1], -2, 2);
 
-                Bitmap conValores = Dibujar(grafica);
                 Button ocultarMostrar = Buscar<Button>(grafica, "BT_OculMost");
                 ocultarMostrar.PerformClick();
                 Assert.False(Iguales(conValores, Dibujar(grafica)));
