@@ -79,9 +79,15 @@ namespace Trabajo
         {
             if (TodosLosValoresAgregados())// si la variable todos los valores estan llenos
             {
-                // The two numeric fields must hold integer text here. The empty check only proves
-                // the fields are non-empty, and Int32.Parse throws on anything else.
-                N_PC miNPC = new N_PC(TB_Nom_Marca.Text, TB_Ref_Marca.Text, TB_Procesa.Text, Int32.Parse(TB_RAM.Text), Int32.Parse(TB_Almacen.Text));// mandar a crear el miNPC
+                // The empty check only proves the fields are non-empty. A decimal or a number too
+                // large for an Int32 adds nothing.
+                int ram, almacen;
+                if (!Int32.TryParse(TB_RAM.Text, out ram) || !Int32.TryParse(TB_Almacen.Text, out almacen))
+                {
+                    MessageBox.Show(Res.mjsMensajeSoloNumeros, Res.mjsError, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
+                N_PC miNPC = new N_PC(TB_Nom_Marca.Text, TB_Ref_Marca.Text, TB_Procesa.Text, ram, almacen);// mandar a crear el miNPC
                 UserControl miUc = new UserControl1(miNPC, contador, miGrafica);//se crea el primer userControl con la información de un PC
                 contador++;
 
@@ -92,7 +98,7 @@ namespace Trabajo
 
                 // Adds the storage value to the chart under the brand name. The chart is shown
                 // from the first accepted entry on.
-                miGrafica.AñadirDatos(TB_Nom_Marca.Text, Int32.Parse(TB_Almacen.Text));
+                miGrafica.AñadirDatos(TB_Nom_Marca.Text, almacen);
                 miGrafica.Visible = true;
             }
             else

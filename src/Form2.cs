@@ -80,13 +80,19 @@ namespace Trabajo
         }
         private void ActualizarDatos()
         {
+            // An empty box, a decimal or a number too large for an int saves nothing and keeps
+            // the window open.
+            int ram, almacen;
+            if (!int.TryParse(TB_RAM.Text, out ram) || !int.TryParse(TB_Almacen.Text, out almacen))
+            {
+                MessageBox.Show(Res.mjsMensajeSoloNumeros, Res.mjsError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             MiPCGlobal.Marca = TB_Nom_Marca.Text;
             MiPCGlobal.Referencia = TB_Ref_Marca.Text;
             MiPCGlobal.Procesador = TB_Procesa.Text;
-            // Both boxes must hold integer text at this point. int.Parse throws on empty or
-            // non-numeric text, and nothing after it runs.
-            MiPCGlobal.Memoria_Ram = int.Parse(TB_RAM.Text);
-            MiPCGlobal.Almacenamiento = int.Parse(TB_Almacen.Text);
+            MiPCGlobal.Memoria_Ram = ram;
+            MiPCGlobal.Almacenamiento = almacen;
             aprobar.Checked = CB_Activar.Checked;
 
             // UCGlobal must contain groupBox1 with a child LB_NomMarca, since the string indexer

@@ -68,6 +68,10 @@ namespace Trabajo
             this.LB_Version = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
+            // BT_AYUDA
+            // 
+            this.BT_AYUDA.Location = new System.Drawing.Point(218, 6);
+            // 
             // LB_Problem
             // 
             this.LB_Problem.AutoSize = true;

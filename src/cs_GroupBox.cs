@@ -49,6 +49,8 @@ namespace Trabajo
             // - 100) / 2 = 100. A caption wider than the box gives a negative dx.
             e.Graphics.FillRectangle(backBrush, new Rectangle(dx, 0, sz.Width, sz.Height));
             e.Graphics.DrawString(Text, Font, foreBrush, new PointF(dx, 0));
+            foreBrush.Dispose();
+            backBrush.Dispose();
         }
     }
 }

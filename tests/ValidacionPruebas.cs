@@ -50,6 +50,8 @@ namespace Trabajo.Tests
             {
                 string[] mensajes = Responder(() => Ingresar(principal, "HP", ""), mensaje => mensaje.DialogResult = DialogResult.OK).ToArray();
                 Assert.Equal(new[] { Res.mjsLlenarCasillas }, mensajes);
+                mensajes = Responder(() => Ingresar(principal, "HP", "99999999999"), mensaje => mensaje.DialogResult = DialogResult.OK).ToArray();
+                Assert.Equal(new[] { Res.mjsMensajeSoloNumeros }, mensajes);
                 Assert.Empty(Buscar<FlowLayoutPanel>(principal, "flowLayout").Controls);
                 Assert.False(Buscar<UC_GRAFICADOR>(principal, "UC_GRAFICADOR").Visible);
 
@@ -67,6 +69,13 @@ namespace Trabajo.Tests
                 edicion.Show();
                 Application.DoEvents();
                 RevisarCasillas(edicion);
+
+                Buscar<TextBox>(edicion, "TB_Almacen").Text = "99999999999";
+                string[] mensajes = Responder(Buscar<Button>(edicion, "BT_Actualizar").PerformClick, mensaje => mensaje.DialogResult = DialogResult.OK).ToArray();
+                Assert.Equal(new[] { Res.mjsMensajeSoloNumeros }, mensajes);
+                Assert.Equal("HP", registro.Marca);
+                Assert.Equal(500, registro.Almacenamiento);
+                Assert.True(edicion.Visible);
             }
         }
     }
