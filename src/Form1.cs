@@ -312,10 +312,7 @@ namespace Trabajo
         private void BT_Calcular_Click(object sender, EventArgs e)
         {
             Clase1 Clase = new Clase1();
-            Clase.devFuncion(TB_Num.Text);
-
-            int valorRetornado = Clase.devFuncion(TB_Num.Text);
-            TB_Resul.Text = valorRetornado.ToString();
+            TB_Resul.Text = Clase.devFuncion(TB_Num.Text).ToString();
         }
 
         private void Form1_Load(object sender, EventArgs e)
