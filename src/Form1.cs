@@ -327,12 +327,12 @@ namespace Trabajo
             CS_Valid.miColor = this.BackColor;
         }
 
-        private void BT_COLOR(object sender, EventArgs e)
+        private void BT_BackColor_Click(object sender, EventArgs e)
         {
-            color();
+            CambiarColor();
         }
 
-        public void color()
+        public void CambiarColor()
         {
             // el if se utiliza para cancelar la ventana sin realizar cambios
             if (colorDialog1.ShowDialog() == DialogResult.OK)
@@ -656,7 +656,7 @@ namespace Trabajo
             this.BT_BackColor.TabIndex = 20;
             this.BT_BackColor.Text = "Color";
             this.BT_BackColor.UseVisualStyleBackColor = true;
-            this.BT_BackColor.Click += new System.EventHandler(this.BT_COLOR);
+            this.BT_BackColor.Click += new System.EventHandler(this.BT_BackColor_Click);
             // 
             // flowLayout
             // 
