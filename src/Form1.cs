@@ -28,7 +28,7 @@ namespace Trabajo
         /// Running vertical offset for the next card. With cards 100 pixels high they are placed at
         /// 0, 100, 200 and so on.
         /// </summary>
-        int mivalor = 0;
+        int posicionVertical = 0;
         #region Componentes
 
         private Button BT_Ingresar;
@@ -93,8 +93,8 @@ namespace Trabajo
 
                 todosMiUc.Add(miUc);//agregará a las lista
                 flowLayout.Controls.Add(miUc);//agregará el miuc al flowLayout
-                miUc.Location = new Point(15, mivalor);
-                mivalor = miUc.Size.Height + mivalor;
+                miUc.Location = new Point(15, posicionVertical);
+                posicionVertical = miUc.Size.Height + posicionVertical;
 
                 // Adds the storage value to the chart under the brand name. The chart is shown
                 // from the first accepted entry on.
